@@ -781,7 +781,7 @@ public class dasyshlpfilname: IILBO, IContext, IIlboCallOut
 	}
 	
 	/// <summary>
-	/// Returns "" and leaves ex unchanged.
+	/// Returns "" and leaves exx unchanged.
 	/// </summary>
 	public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
 	{
